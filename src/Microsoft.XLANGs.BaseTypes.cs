@@ -413,26 +413,6 @@ namespace BizTalkSampleApplication {
         }
     }
     
-    [Microsoft.XLANGs.BaseTypes.MessageTypeAttribute(global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.Private, global::Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo.Schema, "BizTalkSampleApplication.Schemas.Event", new System.Type[] {
-            typeof(global::BizTalkSampleApplication.Schemas.Event)}, new string [] {
-            "part"}, 0, "http://RESTDEMO.Event#Event")]
-    [System.SerializableAttribute()]
-    public sealed class __messagetype_BizTalkSampleApplication_Schemas_Event : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXMessage {
-        
-        public __BizTalkSampleApplication_Schemas_Event__Event_FromPart part;
-        
-        private void __CreatePartWrappers() {
-            part = new __BizTalkSampleApplication_Schemas_Event__Event_FromPart(this, "part", 0);
-            base.AddPart("part", 0, part);
-        }
-        
-        public __messagetype_BizTalkSampleApplication_Schemas_Event(string msgName, Microsoft.XLANGs.Core.Context ctx)
-            :
-                base(msgName, ctx) {
-            this.__CreatePartWrappers();
-        }
-    }
-    
     [Microsoft.XLANGs.BaseTypes.PartAttribute("part", 0, typeof(global::BizTalkSampleApplication.Schemas.Event))]
     [System.SerializableAttribute()]
     public sealed class __BizTalkSampleApplication_Schemas_Event__Event_FromPart : global::Microsoft.XLANGs.Core.XSDPart {
@@ -451,30 +431,6 @@ namespace BizTalkSampleApplication {
             get {
                 return _schema;
             }
-        }
-    }
-    
-    /// <summary>
-    /// Message type for the web request wrapper, keyed by that schema's namespace and its root
-    /// bizTalkWebHttpRequest.
-    /// </summary>
-    [Microsoft.XLANGs.BaseTypes.MessageTypeAttribute(global::Microsoft.XLANGs.BaseTypes.EXLangSAccess.Private, global::Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo.Schema, "bLogical.RESTSchemas.BizTalkWebHttpRequest", new System.Type[] {
-            typeof(global::bLogical.RESTSchemas.BizTalkWebHttpRequest)}, new string [] {
-            "part"}, 0, "http://bLogical.RESTSchemas.BizTalkWebHttpRequest/1.0#bizTalkWebHttpRequest")]
-    [System.SerializableAttribute()]
-    public sealed class __messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest : global::Microsoft.BizTalk.XLANGs.BTXEngine.BTXMessage {
-        
-        public __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart part;
-        
-        private void __CreatePartWrappers() {
-            part = new __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart(this, "part", 0);
-            base.AddPart("part", 0, part);
-        }
-        
-        public __messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest(string msgName, Microsoft.XLANGs.Core.Context ctx)
-            :
-                base(msgName, ctx) {
-            this.__CreatePartWrappers();
         }
     }
     

@@ -5,15 +5,15 @@ namespace BizTalkSampleApplication {
     [Microsoft.XLANGs.BaseTypes.MessageTypeAttribute(Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo.eThirdKind, "bLogical.RESTSchemas.BizTalkWebHttpRequest", new System.Type[] {
         typeof(bLogical.RESTSchemas.BizTalkWebHttpRequest)}, new string[] {
         "part"}, new System.Type[] {
-        typeof(__bLogical_RESTSchemas_BizTalkWebHttpRequest__)}, 0, "http://bLogical.RESTSchemas.BizTalkWebHttpRequest/1.0#bizTalkWebHttpRequest")]
+        typeof(__bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart)}, 0, "http://bLogical.RESTSchemas.BizTalkWebHttpRequest/1.0#bizTalkWebHttpRequest")]
     public sealed class __messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest : Microsoft.BizTalk.XLANGs.BTXEngine.BTXMessage {
         
-        public __bLogical_RESTSchemas_BizTalkWebHttpRequest__ part;
+        public __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart part;
         
         private void __CreatePartWrappers() {
             // The name "part" and index 0 must match the part name and index declared in this
             // type's MessageTypeAttribute, or the engine cannot bind the schema to the part.
-            part = new __bLogical_RESTSchemas_BizTalkWebHttpRequest__(this, "part", ((int)(0)));
+            part = new __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart(this, "part", ((int)(0)));
             // Registering with the message makes the part visible to the engine; assigning the
             // field alone would leave the message with no parts.
             this.AddPart("part", ((int)(0)), ((Microsoft.XLANGs.BaseTypes.XLANGPart)(part)));
@@ -31,15 +31,15 @@ namespace BizTalkSampleApplication {
     [Microsoft.XLANGs.BaseTypes.MessageTypeAttribute(Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo.eThirdKind, "BizTalkSampleApplication.Schemas.Event", new System.Type[] {
         typeof(BizTalkSampleApplication.Schemas.Event)}, new string[] {
         "part"}, new System.Type[] {
-        typeof(__BizTalkSampleApplication_Schemas_Event__)}, 0, "http://RESTDEMO.Event#Event")]
+        typeof(__BizTalkSampleApplication_Schemas_Event__Event_FromPart)}, 0, "http://RESTDEMO.Event#Event")]
     public sealed class __messagetype_BizTalkSampleApplication_Schemas_Event : Microsoft.BizTalk.XLANGs.BTXEngine.BTXMessage {
         
-        public __BizTalkSampleApplication_Schemas_Event__ part;
+        public __BizTalkSampleApplication_Schemas_Event__Event_FromPart part;
         
         private void __CreatePartWrappers() {
             // The name and index here must agree with the "part" entry and the 0 in the attribute
             // above.
-            part = new __BizTalkSampleApplication_Schemas_Event__(this, "part", ((int)(0)));
+            part = new __BizTalkSampleApplication_Schemas_Event__Event_FromPart(this, "part", ((int)(0)));
             this.AddPart("part", ((int)(0)), ((Microsoft.XLANGs.BaseTypes.XLANGPart)(part)));
         }
         
