@@ -324,6 +324,48 @@ namespace BizTalkSampleApplication
 			_stateMgrs[0] = _rootContext;
 			FinalConstruct();
 		}
+		public StopConditions segment0(StopConditions stopOn)
+		{
+			Segment me = _segments[0];
+			Context cxt = ((__ExposePOST_root_0)(_stateMgrs[0]));
+			__ExposePOST_root_0 ctxt0 = ((__ExposePOST_root_0)(_stateMgrs[0]));
+			for (int step = me.Progress; ; step++)
+			{
+				switch (step)
+				{
+					case 0:
+						// Binds the RESTService port to port index 0 of this instance and wraps the
+						// activation subscription that the engine set before the first step.
+						RESTService = new PortType_9(0, this);
+						ctxt0.__subWrapper0 = new SubscriptionWrapper(ActivationSubGuids[0]);
+						if (!PostProgressInc(me, cxt, 1)) return StopConditions.Paused;
+						break;
+					case 1:
+						// The body's scope context, which segment1 reads as _stateMgrs[1].
+						_stateMgrs[1] = new __ExposePOST_1(this);
+						if (!PostProgressInc(me, cxt, 2)) return StopConditions.Paused;
+						break;
+					case 2:
+						if (!PreProgressInc(me, cxt, 3)) return StopConditions.Paused;
+						ctxt0.StartContext(me, ((__ExposePOST_1)(_stateMgrs[1])));
+						break;
+					case 3:
+						// Blocked until segment1 calls PredecessorDone, which makes this segment
+						// ready again at this same step.
+						if (!me.PredecessorsDone) return StopConditions.Blocked;
+						if (!ctxt0.CleanupAndPrepareToCommit(me)) return StopConditions.Blocked;
+						if (!PostProgressInc(me, cxt, 4)) return StopConditions.Paused;
+						break;
+					case 4:
+						ctxt0.OnCommit();
+						ctxt0.Finally();
+						me.SegmentDone();
+						return StopConditions.Completed;
+					default:
+						return StopConditions.Completed;
+				}
+			}
+		}
 		public StopConditions segment1(StopConditions stopOn)
 		{
 			Envelope inEnv = null;
