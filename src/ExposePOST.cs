@@ -347,7 +347,7 @@ namespace BizTalkSampleApplication
 						break;
 					case 2:
 						if (!PreProgressInc(me, cxt, 3)) return StopConditions.Paused;
-						ctxt0.StartContext(me, ((__ExposePOST_1)(_stateMgrs[1])));
+						ctxt0.StartContext(((__ExposePOST_1)(_stateMgrs[1])));
 						break;
 					case 3:
 						// Blocked until segment1 calls PredecessorDone, which makes this segment

@@ -128,7 +128,7 @@ namespace Microsoft.XLANGs.Core
         public abstract bool OnError();
         public object TrackDataStream => null;
 
-        public void StartContext(Segment current, Context child)
+        public void StartContext(Context child)
         {
             _service.Schedule(child.InitialSegment);
         }
