@@ -45,10 +45,10 @@ namespace Microsoft.XLANGs.Core
             Schedule(_rootContext.InitialSegment);
         }
 
+        // Without persistence, advancing before a step's work and after it are the same.
         protected bool PreProgressInc(Segment segment, Context context, int progress)
         {
-            segment.Progress = progress;
-            return true;
+            return PostProgressInc(segment, context, progress);
         }
 
         protected bool PostProgressInc(Segment segment, Context context, int progress)
