@@ -311,10 +311,9 @@ namespace BizTalkSampleApplication
 		}
 		private void ConstructorHelper()
 		{
-			ExposePOST svc = this;
 			// Each Segment binds a step method to its index. segment1 reads _segments[1] and
 			// signals _segments[0] when it finishes, so these positions must not be reordered.
-			svc._segments = new Segment[] {new Segment(new Segment.SegmentCode(this.segment0), 0, 0, 0), new Segment(new Segment.SegmentCode(this.segment1), 1, 1, 1)};
+			_segments = new Segment[] {new Segment(new Segment.SegmentCode(this.segment0), 0, 0, 0), new Segment(new Segment.SegmentCode(this.segment1), 1, 1, 1)};
 			// initialize Locks
 			_Locks = 0;
 			// activate Root Context

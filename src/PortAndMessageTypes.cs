@@ -40,9 +40,7 @@ namespace BizTalkSampleApplication {
         // Copies go through the copy constructor, so a clone keeps the type PortType_6 rather than
         // falling back to the base port.
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_6 _PortType_6;
-            _PortType_6 = new PortType_6(this);
-            return _PortType_6;
+            return new PortType_6(this);
         }
 
         // Builds a fresh table on each read, keyed by operation name, with one entry per declared
@@ -81,9 +79,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_1 _PortType_1;
-            _PortType_1 = new PortType_1(this);
-            return _PortType_1;
+            return new PortType_1(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -119,9 +115,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_2 _PortType_2;
-            _PortType_2 = new PortType_2(this);
-            return _PortType_2;
+            return new PortType_2(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -160,9 +154,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_3 _PortType_3;
-            _PortType_3 = new PortType_3(this);
-            return _PortType_3;
+            return new PortType_3(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -199,9 +191,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_4 _PortType_4;
-            _PortType_4 = new PortType_4(this);
-            return _PortType_4;
+            return new PortType_4(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -238,9 +228,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_5 _PortType_5;
-            _PortType_5 = new PortType_5(this);
-            return _PortType_5;
+            return new PortType_5(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -277,9 +265,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_7 _PortType_7;
-            _PortType_7 = new PortType_7(this);
-            return _PortType_7;
+            return new PortType_7(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -315,9 +301,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_9 _PortType_9;
-            _PortType_9 = new PortType_9(this);
-            return _PortType_9;
+            return new PortType_9(this);
         }
 
         public static Hashtable OperationsInformation {
@@ -354,9 +338,7 @@ namespace BizTalkSampleApplication {
             }, new string [0]);
         
         public override global::Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_8 _PortType_8;
-            _PortType_8 = new PortType_8(this);
-            return _PortType_8;
+            return new PortType_8(this);
         }
 
         public static Hashtable OperationsInformation {
