@@ -435,7 +435,7 @@ namespace BizTalkSampleApplication
 						// into the context. If construction fails, the context still holds its
 						// previous value.
 						__messagetype_System_String tmpvar0 = new __messagetype_System_String("httpResponse", pcxt);
-						tmpvar0.part.LoadFrom(((object)("Event was added.")));
+						tmpvar0.part.LoadFrom("Event was added.");
 						if (pcxt.__httpResponse != null) pcxt.UnrefMessage(pcxt.__httpResponse);
 						pcxt.__httpResponse = tmpvar0;
 						pcxt.RefMessage(pcxt.__httpResponse);
@@ -513,7 +513,7 @@ namespace BizTalkSampleApplication
 						// Marks this segment finished and tells segment 0 that its predecessor is
 						// done. After that, the loop has nothing left to do.
 						me.SegmentDone();
-						_segments[0].PredecessorDone((Service)this);
+						_segments[0].PredecessorDone(this);
 						return StopConditions.Completed;
 					// Any progress value past 15 means the segment already completed, so re-entry
 					// simply reports completion.

@@ -30,7 +30,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_6(PortType_6 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         // One-way operation: it takes only a request type, so the response type argument is null.
@@ -72,7 +72,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_1(PortType_1 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo Operation_1 = new OperationInfo("Operation_1", OperationFlow.OneWay, typeof(PortType_1), typeof(__messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest), null, new Type[0] {
@@ -108,7 +108,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_2(PortType_2 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo Operation_1 = new OperationInfo("Operation_1", OperationFlow.OneWay, typeof(PortType_2), typeof(__messagetype_System_Xml_XmlDocument), null, new Type[0] {
@@ -145,7 +145,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_3(PortType_3 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         // The fourth argument is the request message type and the fifth is the response message
@@ -184,7 +184,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_4(PortType_4 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo DELETE = new OperationInfo("DELETE", OperationFlow.RequestResponse, typeof(PortType_4), typeof(__messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest), typeof(__messagetype_System_Xml_XmlDocument), new Type[0] {
@@ -221,7 +221,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_5(PortType_5 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo POST = new OperationInfo("POST", OperationFlow.RequestResponse, typeof(PortType_5), typeof(__messagetype_BizTalkSampleApplication_Schemas_Event), typeof(__messagetype_System_Xml_XmlDocument), new Type[0] {
@@ -258,7 +258,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_7(PortType_7 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo DELETE = new OperationInfo("DELETE", OperationFlow.RequestResponse, typeof(PortType_7), typeof(__messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest), typeof(__messagetype_System_String), new Type[0] {
@@ -294,7 +294,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_9(PortType_9 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo POST = new OperationInfo("POST", OperationFlow.RequestResponse, typeof(PortType_9), typeof(__messagetype_BizTalkSampleApplication_Schemas_Event), typeof(__messagetype_System_String), new Type[0] {
@@ -331,7 +331,7 @@ namespace BizTalkSampleApplication {
         
         public PortType_8(PortType_8 p)
             :
-                base(((Microsoft.BizTalk.XLANGs.BTXEngine.BTXPortBase)(p))) {
+                base(p) {
         }
         
         public static OperationInfo GET = new OperationInfo("GET", OperationFlow.RequestResponse, typeof(PortType_8), typeof(__messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest), typeof(__messagetype_BizTalkSampleApplication_Schemas_Event), new Type[0] {

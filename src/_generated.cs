@@ -13,10 +13,10 @@ namespace BizTalkSampleApplication {
         private void __CreatePartWrappers() {
             // The name "part" and index 0 must match the part name and index declared in this
             // type's MessageTypeAttribute, or the engine cannot bind the schema to the part.
-            part = new __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart(this, "part", ((int)(0)));
+            part = new __bLogical_RESTSchemas_BizTalkWebHttpRequest__bizTalkWebHttpRequest_FromPart(this, "part", 0);
             // Registering with the message makes the part visible to the engine; assigning the
             // field alone would leave the message with no parts.
-            this.AddPart("part", ((int)(0)), ((Microsoft.XLANGs.BaseTypes.XLANGPart)(part)));
+            this.AddPart("part", 0, part);
         }
         
         public __messagetype_bLogical_RESTSchemas_BizTalkWebHttpRequest(string msgName, Microsoft.XLANGs.Core.Context ctx) : 
@@ -39,8 +39,8 @@ namespace BizTalkSampleApplication {
         private void __CreatePartWrappers() {
             // The name and index here must agree with the "part" entry and the 0 in the attribute
             // above.
-            part = new __BizTalkSampleApplication_Schemas_Event__Event_FromPart(this, "part", ((int)(0)));
-            this.AddPart("part", ((int)(0)), ((Microsoft.XLANGs.BaseTypes.XLANGPart)(part)));
+            part = new __BizTalkSampleApplication_Schemas_Event__Event_FromPart(this, "part", 0);
+            this.AddPart("part", 0, part);
         }
         
         public __messagetype_BizTalkSampleApplication_Schemas_Event(string msgName, Microsoft.XLANGs.Core.Context ctx) : 
