@@ -11,7 +11,7 @@ namespace Microsoft.XLANGs.BaseTypes
 
     public enum EXLangSAccess { ePublic, eInternal, Public, Private }
 
-    public enum EXLangSMessageInfo { eThirdKind, System, Schema }
+    public enum EXLangSMessageInfo { eThirdKind, System }
 
     [Flags]
     public enum EXLangSParameter { ePort = 1, eImplements = 2 }
