@@ -43,7 +43,7 @@ namespace BizTalkSampleApplication.Schemas {
   </xs:element>
 </xs:schema>";
         
-        private const global::bLogical.RESTSchemas.PropertySchema.PropertySchema __DummyVar0 = null;
+        private const global::bLogical.RESTSchemas.PropertySchema.PropertySchema _propertySchemaTypeReference0 = null;
         
         public Event() {
         }
